@@ -3,6 +3,6 @@ public class AsyncTask : FlashEventDispatcher
 	private void Awake()
 	{
 		// Keeps the whole GameObject across scene loads; works only on root objects.
-		UnityEngine.Object.DontDestroyOnLoad(base.gameObject);
+		DontDestroyOnLoad(gameObject);
 	}
 }
